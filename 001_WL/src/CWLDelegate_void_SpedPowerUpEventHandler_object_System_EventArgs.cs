@@ -1,0 +1,30 @@
+using System;
+using WLangage.Runtime;
+using Nst;
+
+namespace WL
+{
+	public class CWLDelegate_void_SpedPowerUpEventHandler_object_System_EventArgs : WLangage.Runtime.Delegate
+	{
+		/// <summary>
+		/// Forwards power-up with sender and EventArgs as two parameters.
+		/// </summary>
+		private void fWLDelegate(object p0, System.EventArgs p1)
+		{
+		    using (WLangage.Runtime.Parameters A = this.CreateParameters())
+		    {
+				// Order must stay sender then arguments, so the procedure's parameter order
+				// matches.
+				A.AddParameter(p0);
+				A.AddParameter((object)p1);
+				base.Execute(A, null);
+		    }
+		}
+
+		public override System.Object GetDelegate()
+		{
+			// Each call returns a new handler instance.
+			return new Nst.SpedPowerUpEventHandler(fWLDelegate);
+		}
+	}
+}

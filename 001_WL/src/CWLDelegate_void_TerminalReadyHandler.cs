@@ -1,0 +1,25 @@
+using System;
+using WLangage.Runtime;
+
+namespace WL
+{
+	public class CWLDelegate_void_TerminalReadyHandler : WLangage.Runtime.Delegate
+	{
+		/// <summary>
+		/// The event carries no data, so the procedure runs with an empty parameter set.
+		/// </summary>
+		private void fWLDelegate()
+		{
+		    using (WLangage.Runtime.Parameters A = this.CreateParameters())
+		    {
+				// Execute runs while the using block still holds the parameters.
+				base.Execute(A, null);
+		    }
+		}
+
+		public override System.Object GetDelegate()
+		{
+			return new Nst.TerminalReadyHandler(fWLDelegate);
+		}
+	}
+}
