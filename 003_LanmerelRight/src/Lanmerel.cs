@@ -13,13 +13,15 @@ namespace LanmerelRight
         {
             try
             {
-                Process proc = new Process();
-                proc.StartInfo.FileName = fileName;
-                // The "runas" verb is only honoured through the shell, so UseShellExecute must
-                // stay true; it asks Windows for elevation.
-                proc.StartInfo.UseShellExecute = true;
-                proc.StartInfo.Verb = "runas";
-                return proc.Start();
+                using (Process proc = new Process())
+                {
+                    proc.StartInfo.FileName = fileName;
+                    // The "runas" verb is only honoured through the shell, so UseShellExecute must
+                    // stay true; it asks Windows for elevation.
+                    proc.StartInfo.UseShellExecute = true;
+                    proc.StartInfo.Verb = "runas";
+                    return proc.Start();
+                }
             }
             catch (Exception)
             {
