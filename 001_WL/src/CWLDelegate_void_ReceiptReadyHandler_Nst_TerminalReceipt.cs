@@ -15,7 +15,7 @@ namespace WL
 		    using (WLangage.Runtime.Parameters A = this.CreateParameters())
 		    {
 				// The receipt is passed as the single parameter.
-				A.AddParameter((object)p0);
+				A.AddParameter(p0);
 				base.Execute(A, null);
 		    }
 		}

@@ -13,7 +13,7 @@ namespace WL
 		    {
 				A.AddParameter(p0);
 				// Sender goes first, then the display arguments, matching the handler's order.
-				A.AddParameter((object)p1);
+				A.AddParameter(p1);
 				base.Execute(A, null);
 		    }
 		}

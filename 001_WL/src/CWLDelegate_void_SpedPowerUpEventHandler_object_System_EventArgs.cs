@@ -16,7 +16,7 @@ namespace WL
 				// Order must stay sender then arguments, so the procedure's parameter order
 				// matches.
 				A.AddParameter(p0);
-				A.AddParameter((object)p1);
+				A.AddParameter(p1);
 				base.Execute(A, null);
 		    }
 		}
