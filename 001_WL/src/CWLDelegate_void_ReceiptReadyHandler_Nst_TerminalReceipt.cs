@@ -10,13 +10,13 @@ namespace WL
 	/// </summary>
 	public class CWLDelegate_void_ReceiptReadyHandler_Nst_TerminalReceipt : WLangage.Runtime.Delegate
 	{
-		private void fWLDelegate(Nst.TerminalReceipt p0)
+		private void fWLDelegate(Nst.TerminalReceipt receipt)
 		{
-		    using (WLangage.Runtime.Parameters A = this.CreateParameters())
+		    using (WLangage.Runtime.Parameters parameters = this.CreateParameters())
 		    {
 				// The receipt is passed as the single parameter.
-				A.AddParameter(p0);
-				base.Execute(A, null);
+				parameters.AddParameter(receipt);
+				base.Execute(parameters, null);
 		    }
 		}
 

@@ -6,15 +6,15 @@ namespace WL
 {
 	public class CWLDelegate_void_SpedDisplayEventHandler_object_Nst_SpedDisplayEventArgs : WLangage.Runtime.Delegate
 	{
-		private void fWLDelegate(object p0, Nst.SpedDisplayEventArgs p1)
+		private void fWLDelegate(object sender, Nst.SpedDisplayEventArgs e)
 		{
 		    // Parameters are disposed after Execute returns, so the procedure must not keep them.
-		    using (WLangage.Runtime.Parameters A = this.CreateParameters())
+		    using (WLangage.Runtime.Parameters parameters = this.CreateParameters())
 		    {
-				A.AddParameter(p0);
+				parameters.AddParameter(sender);
 				// Sender goes first, then the display arguments, matching the handler's order.
-				A.AddParameter(p1);
-				base.Execute(A, null);
+				parameters.AddParameter(e);
+				base.Execute(parameters, null);
 		    }
 		}
 

@@ -9,15 +9,15 @@ namespace WL
 		/// <summary>
 		/// Forwards power-up with sender and EventArgs as two parameters.
 		/// </summary>
-		private void fWLDelegate(object p0, System.EventArgs p1)
+		private void fWLDelegate(object sender, System.EventArgs e)
 		{
-		    using (WLangage.Runtime.Parameters A = this.CreateParameters())
+		    using (WLangage.Runtime.Parameters parameters = this.CreateParameters())
 		    {
 				// Order must stay sender then arguments, so the procedure's parameter order
 				// matches.
-				A.AddParameter(p0);
-				A.AddParameter(p1);
-				base.Execute(A, null);
+				parameters.AddParameter(sender);
+				parameters.AddParameter(e);
+				base.Execute(parameters, null);
 		    }
 		}
 

@@ -10,10 +10,10 @@ namespace WL
 		/// </summary>
 		private void fWLDelegate()
 		{
-		    using (WLangage.Runtime.Parameters A = this.CreateParameters())
+		    using (WLangage.Runtime.Parameters parameters = this.CreateParameters())
 		    {
 				// Execute runs while the using block still holds the parameters.
-				base.Execute(A, null);
+				base.Execute(parameters, null);
 		    }
 		}
 
