@@ -1,4 +1,4 @@
-// Stand-in for the Nst payment terminal's library, a device: only the event types that the 001_WL
+// Stand-in for the Nst payment terminal's library, a device: only the event types that the WL
 // adapters use. The caller raises the events.
 using System;
 

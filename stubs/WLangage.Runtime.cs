@@ -1,4 +1,4 @@
-// Stand-in for the WinDev runtime (WLangage.Runtime), the host that loads the 001_WL adapters:
+// Stand-in for the WinDev runtime (WLangage.Runtime), the host that loads the WL adapters:
 // the host binds a WLangage procedure to Procedure, and Execute runs it with the parameters.
 using System;
 using System.Collections.Generic;
